@@ -1,5 +1,6 @@
 using System;
 using TelraFen;
+using MessageType = NorreRa.NorreRa.MessageType;
 
 namespace NorreRa
 {

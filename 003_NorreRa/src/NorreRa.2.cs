@@ -504,7 +504,7 @@ namespace NorreRa
                 OpenConnection();
 
                 // Get Data Box type
-                string CmdText = "SELECT ordinal, name, ShortName, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE Ordinal = " + ID + " ORDER BY Ordinal";
+                string CmdText = "SELECT ordinal, ShortName, name, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE Ordinal = " + ID + " ORDER BY Ordinal";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (reader.Read())
@@ -531,7 +531,7 @@ namespace NorreRa
                 OpenConnection();
 
                 // Get Data Box type
-                string CmdText = "SELECT ordinal, name, ShortName, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE ShortName = @ShortName" + " ORDER BY Ordinal";
+                string CmdText = "SELECT ordinal, ShortName, name, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE ShortName = @ShortName" + " ORDER BY Ordinal";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
                 cmd.Parameters.Add("@ShortName", System.Data.SqlDbType.NVarChar).Value = (object)ShortName ?? DBNull.Value;
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
@@ -566,7 +566,7 @@ namespace NorreRa
                 if (reader.Read())
                 {
                     return new CodelistData(
-                        ConvertToString(reader, "ID"),
+                        ConvertToString(reader, "Ordinal"),
                         ConvertToString(reader, "Text"));
                 }
                 return null;
@@ -1168,6 +1168,7 @@ namespace NorreRa
 
                 const string CmdMaxText = "SELECT MAX(RecentNumber) AS MaxRecentNumber FROM MessageView WITH(NOLOCK) WHERE ID_DataBox = @ID_DataBox";
                 SqlCeCommand cmdMax = new SqlCeCommand(CmdMaxText, Connection);
+                cmdMax.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)message.ID_DataBox;
                 SqlCeResultSet readerMax = cmdMax.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (readerMax.Read())
                 {
@@ -1310,6 +1311,7 @@ namespace NorreRa
                 cmd.Parameters.Add("@ID_Group", System.Data.SqlDbType.BigInt).Value = (object)ID_Group ?? DBNull.Value;
                 cmd.Parameters.Add("@Name", System.Data.SqlDbType.NVarChar, 255).Value = (object)Name ?? DBNull.Value;
                 cmd.Parameters.Add("@Address", System.Data.SqlDbType.NVarChar, 255).Value = (object)Address ?? DBNull.Value;
+                cmd.Parameters.Add("@DateLastUpdate", System.Data.SqlDbType.DateTime).Value = DateTime.Now;
 
                 cmd.ExecuteNonQuery();
 
@@ -1334,13 +1336,11 @@ namespace NorreRa
             try
             {
                 string CmdText = "UPDATE DataBox SET ";
-                int i = 0;
                 foreach (string parameter in parameterList)
                 {
                     if (!new string[] { "ID_DataBox", "DateLastUpdate", "RememberPassword" }.Contains(parameter))
                     {
-                        CmdText += string.Format("{0} = @{0}", parameter);
-                        CmdText += (++i < parameterList.Length) ? "," : string.Empty;
+                        CmdText += string.Format("{0} = @{0},", parameter);
                     }
                 }
 
@@ -1471,7 +1471,7 @@ namespace NorreRa
             {
                 string Fields = string.Empty, Params = string.Empty;
 
-                string[] skip_fields = { "ID", "DateLastUpdate", "RememberPassword", "DataBoxTypeName", "GroupName" };
+                string[] skip_fields = { "ID", "DateLastUpdate", "RememberPassword", "DataBoxTypeName", "GroupName", "DataBoxTypeShortName", "IsAccessible" };
 
                 foreach (System.Reflection.PropertyInfo propInfo in contact.GetType().GetProperties())
                 {
@@ -1547,9 +1547,9 @@ namespace NorreRa
         {
             try
             {
-                string Fields = string.Empty, Params = string.Empty;
+                string Fields = "ID,", Params = "@ID,";
 
-                string[] skip_fields = { "ID_DataBox", "DateLastUpdate", "RememberPassword" };
+                string[] skip_fields = { "ID_DataBox", "DateLastUpdate", "RememberPassword", "DataBoxTypeShortName", "DataBoxTypeName" };
 
                 foreach (System.Reflection.PropertyInfo propInfo in dataBox.GetType().GetProperties())
                 {

@@ -19,7 +19,7 @@ namespace NorreRa
             this.UpFileGuid = file.dmUpFileGuid;
             if (!string.IsNullOrEmpty(file.dmFileDescr))
             {
-                this.FilePath = NorreRa.DirectoryAtachments + ID_Message.ToString() + '_' + ToFileName(file.dmFileDescr);
+                this.FilePath = Path.Combine(NorreRa.DirectoryAtachments, ID_Message.ToString() + '_' + ToFileName(file.dmFileDescr));
             }
         }
 
