@@ -29,7 +29,8 @@ namespace Example
             }
             catch (WebException ex)
             {
-                Console.Error.WriteLine("Sign-in failed: " + ex.Message);
+                HttpWebResponse refused = ex.Response as HttpWebResponse;
+                Console.Error.WriteLine("Sign-in failed: " + (refused != null ? (int)refused.StatusCode + " " + refused.StatusDescription : ex.Message));
                 return 1;
             }
             if (output.dbStatus.dbStatusCode != "0000")

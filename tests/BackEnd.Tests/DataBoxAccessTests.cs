@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -135,6 +136,25 @@ namespace BackEnd.Tests
             GetOwnerInfoFromLoginCompletedEventArgs args = await completed.Task;
             Assert.IsType<WebException>(args.Error);
             Assert.Throws<System.Reflection.TargetInvocationException>(() => args.Result);
+        }
+
+        [Fact]
+        public void Example_StoresAndPrintsTheSignedInDataBox()
+        {
+            string work = Path.Combine(Path.GetTempPath(), "Example-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Example.exe") + "\" " + url + " " + User + " " + Password);
+            start.WorkingDirectory = work;
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            using (Process example = Process.Start(start))
+            {
+                string output = example.StandardOutput.ReadToEnd();
+                example.WaitForExit();
+                Assert.Equal(0, example.ExitCode);
+                Assert.Equal("qrdae26  Novák a syn s.r.o. (PO)  Dlouhá 5/120, 11000 Praha  user novak01", output.Trim());
+            }
+            Assert.True(File.Exists(Path.Combine(work, "IPEPData", "IPEPData.sdf")));
         }
     }
 }

@@ -142,7 +142,9 @@ namespace BackEnd.Tests
             CodelistDataBoxData byCode = Store.GetDataBoxType(31);
             Assert.Equal("PFO_ADVOK", byCode.ShortName);
             Assert.Equal("Advokát", byCode.Name);
-            Assert.Equal(12, Store.GetDataBoxType("OVM_EXEKUT").ID);
+            CodelistDataBoxData byShortName = Store.GetDataBoxType("OVM_EXEKUT");
+            Assert.Equal(12, byShortName.ID);
+            Assert.Equal("OVM_EXEKUT", byShortName.ShortName);
             foreach (tDbType type in Enum.GetValues(typeof(tDbType)))
                 Assert.NotNull(Store.GetDataBoxType(type.ToString()));
 
@@ -248,9 +250,9 @@ namespace BackEnd.Tests
         [Fact]
         public void AttachmentData_PathLiesInTheAttachmentsFolder()
         {
-            AttachmentData attachment = new AttachmentData(42, File("a:b.pdf", 3));
+            AttachmentData attachment = new AttachmentData(42, File("a/b.pdf", 3));
 
-            Assert.Equal(Path.Combine(Store.DirectoryAtachments, "42_a" + (Path.GetInvalidFileNameChars().Contains(':') ? "_" : ":") + "b.pdf"), attachment.FilePath);
+            Assert.Equal(Path.Combine(Store.DirectoryAtachments, "42_a_b.pdf"), attachment.FilePath);
             Assert.Equal("main", attachment.ID_FileMetaType);
             Assert.Equal("0B", attachment.FileSizeString);
         }
