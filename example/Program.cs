@@ -40,7 +40,6 @@ namespace Example
             }
 
             NorreRa.NorreRa.DirectoryData = Path.GetFullPath("IPEPData");
-            Directory.CreateDirectory(NorreRa.NorreRa.DirectoryData);
             if (!NorreRa.NorreRa.ExistsDatabaseFile())
             {
                 Console.Error.WriteLine("IPEPData.sdf is missing beside NorreRa.dll");

@@ -17,7 +17,7 @@ namespace NorreRa
         
         public override string ToString()
         {
-            return Value.ToString();
+            return Value ?? string.Empty;
         }
     }
 }

@@ -395,6 +395,7 @@ namespace NorreRa
                 string currDbPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "IPEPData.sdf");
                 if (File.Exists(currDbPath))
                 {
+                    Directory.CreateDirectory(DirectoryData);
                     File.Copy(currDbPath, FileData);
                     return File.Exists(FileData);
                 }
@@ -917,7 +918,7 @@ namespace NorreRa
 
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
                 cmd.Parameters.Add("@ID_Group", System.Data.SqlDbType.BigInt).Value = (object)ID_Group ?? DBNull.Value;
-                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)ID_DataBox;
+                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)ID_DataBox ?? DBNull.Value;
 
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
 
@@ -1238,8 +1239,8 @@ namespace NorreRa
 
                 cmd.Parameters.Add("@ID", System.Data.SqlDbType.BigInt).Value = ID;
                 cmd.Parameters.Add("@MessageStatus", System.Data.SqlDbType.NVarChar, 100).Value = (object)message.dmMessageStatus ?? DBNull.Value;
-                cmd.Parameters.Add("@AcceptanceTime", System.Data.SqlDbType.DateTime).Value = (object)message.dmAcceptanceTime.GetValueOrDefault().ToString("MM/dd/yyyy HH:mm:ss.000") ?? DBNull.Value;
-                cmd.Parameters.Add("@DeliveryTime", System.Data.SqlDbType.DateTime).Value = (object)message.dmDeliveryTime.GetValueOrDefault().ToString("MM/dd/yyyy HH:mm:ss.000") ?? DBNull.Value;
+                cmd.Parameters.Add("@AcceptanceTime", System.Data.SqlDbType.DateTime).Value = (object)message.dmAcceptanceTime ?? DBNull.Value;
+                cmd.Parameters.Add("@DeliveryTime", System.Data.SqlDbType.DateTime).Value = (object)message.dmDeliveryTime ?? DBNull.Value;
                 cmd.Parameters.Add("@HashAlgorithm", System.Data.SqlDbType.NVarChar, 16).Value = (object)message.dmHash.algorithm ?? DBNull.Value;
                 cmd.Parameters.Add("@HashValue", System.Data.SqlDbType.VarBinary, 20).Value = (object)message.dmHash.Value ?? DBNull.Value;
                 cmd.Parameters.Add("@QTimestamp", System.Data.SqlDbType.Image).Value = (object)message.dmQTimestamp ?? DBNull.Value;
@@ -1638,7 +1639,7 @@ namespace NorreRa
                                     + Path.DirectorySeparatorChar + index;
 
                 string localFileName = ID_DataBox + Path.DirectorySeparatorChar + ID_Message.ToString()
-                                      + Path.DirectorySeparatorChar + index + Path.DirectorySeparatorChar + file.dmFileDescr;
+                                      + Path.DirectorySeparatorChar + index + Path.DirectorySeparatorChar + Path.GetFileName(file.dmFileDescr);
 
                 string fileName = Path.Combine(NorreRa.DirectoryAtachments, localFileName);
 

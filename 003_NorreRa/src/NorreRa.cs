@@ -330,10 +330,11 @@ namespace NorreRa
 
             string result = string.Empty;
 
-            if (IsEmptyStringData(ownerInfo.adStreet) && !IsEmptyStringData(ownerInfo.adCity) && !IsEmptyStringData(ownerInfo.adNumberInStreet))
-                ownerInfo.adStreet = ownerInfo.adCity;
+            string adStreet = ownerInfo.adStreet;
+            if (IsEmptyStringData(adStreet) && !IsEmptyStringData(ownerInfo.adCity) && !IsEmptyStringData(ownerInfo.adNumberInStreet))
+                adStreet = ownerInfo.adCity;
 
-            result += IsEmptyStringData(ownerInfo.adStreet) ? string.Empty : ownerInfo.adStreet;
+            result += IsEmptyStringData(adStreet) ? string.Empty : adStreet;
             result += IsEmptyStringData(result) || IsEmptyStringData(ownerInfo.adNumberInStreet + ownerInfo.adNumberInMunicipality) ? string.Empty : " ";
             result += IsEmptyStringData(ownerInfo.adNumberInStreet) ? string.Empty : ownerInfo.adNumberInStreet;
             result += IsEmptyStringData(ownerInfo.adNumberInStreet) || IsEmptyStringData(ownerInfo.adNumberInMunicipality) ? string.Empty : "/";

@@ -183,7 +183,7 @@ namespace System.Data.SqlServerCe
 
         public object Value { get; set; }
 
-        // The value as its declared type, as SQL Server Compact converts it
+        // The value as its declared type, as SQL Server Compact converts it (a string in the current culture)
         internal object TypedValue()
         {
             if (Value == null || Value is DBNull)
@@ -193,7 +193,7 @@ namespace System.Data.SqlServerCe
                 case SqlDbType.Bit:
                     return Convert.ToBoolean(Value, CultureInfo.InvariantCulture);
                 case SqlDbType.DateTime:
-                    return Convert.ToDateTime(Value, CultureInfo.InvariantCulture);
+                    return Convert.ToDateTime(Value, CultureInfo.CurrentCulture);
                 case SqlDbType.TinyInt:
                 case SqlDbType.SmallInt:
                 case SqlDbType.Int:

@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using NorreRa;
 using TelraFen;
 using Xunit;
@@ -8,14 +10,12 @@ using Store = NorreRa.NorreRa;
 
 namespace BackEnd.Tests
 {
-    // One fresh DirectoryData for the run: NorreRa keeps one open connection to it
+    // One fresh DirectoryData for the run, not made yet as on a first run: NorreRa keeps one open connection to it
     public class StoreFixture
     {
         public StoreFixture()
         {
-            string directory = Path.Combine(Path.GetTempPath(), "NorreRa-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Store.DirectoryData = directory;
+            Store.DirectoryData = Path.Combine(Path.GetTempPath(), "NorreRa-" + Guid.NewGuid().ToString("N"));
             Copied = Store.ExistsDatabaseFile();
         }
 
@@ -164,7 +164,7 @@ namespace BackEnd.Tests
         [Fact]
         public void InsertMessage_StoresReceivedAndSentWithAttachments()
         {
-            Store.InsertMessage("msg2001", Store.MessageType.Received, Message("501", "Faktura", "Úřad A", "Firma B", File("faktura.pdf", 1500), File("priloha.txt", 20)));
+            Store.InsertMessage("msg2001", Store.MessageType.Received, Message("501", "Faktura", "Úřad A", "Firma B", File("faktura.pdf", 1500), File("priloha.txt", 20), File("../../../unik.pdf", 5)));
             long received = Store.GetMessageLastPrimaryKey();
             Store.InsertMessage("msg2001", Store.MessageType.Sent, Message("502", "Odpověď", "Firma B", "Úřad A"));
             Store.InsertMessage("msg2001", Store.MessageType.SentConcept, Message("503", "Koncept", "Firma B", "Úřad C"));
@@ -183,7 +183,10 @@ namespace BackEnd.Tests
             Assert.True(Store.GetMessageLastPrimaryKey() > received);
 
             var attachments = Store.GetAttachments(received);
-            Assert.Equal(new[] { "faktura.pdf", "priloha.txt" }, attachments.Select(a => a.FileDesc));
+            Assert.Equal(new[] { "faktura.pdf", "priloha.txt", "../../../unik.pdf" }, attachments.Select(a => a.FileDesc));
+            // An attachment name with folders in it stays in the attachment's own folder
+            Assert.Equal(Path.Combine("msg2001", received.ToString(), "3", "unik.pdf"), attachments[2].FilePath);
+            Assert.False(System.IO.File.Exists(Path.Combine(Store.DirectoryAtachments, "unik.pdf")));
             AttachmentData first = attachments[0];
             Assert.Equal("main", first.ID_FileMetaType);
             Assert.Equal("PDF", first.FileMimeType);
@@ -216,20 +219,29 @@ namespace BackEnd.Tests
             long id = Store.GetMessageLastPrimaryKey();
 
             Store.UpdateMessage(id, 1);
-            Store.UpdateMessage(id, new tDelivery
+            // Under a day-first locale, with no delivery time yet
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
+            try
             {
-                dmMessageStatus = "6",
-                dmAcceptanceTime = new DateTime(2026, 2, 3, 14, 5, 6),
-                dmDeliveryTime = new DateTime(2026, 2, 3, 9, 0, 0),
-                dmHash = new tHash { algorithm = "SHA-256", Value = new byte[] { 9, 9 } },
-                dmQTimestamp = new byte[] { 4, 2 }
-            });
+                Store.UpdateMessage(id, new tDelivery
+                {
+                    dmMessageStatus = "6",
+                    dmAcceptanceTime = new DateTime(2026, 2, 3, 14, 5, 6),
+                    dmHash = new tHash { algorithm = "SHA-256", Value = new byte[] { 9, 9 } },
+                    dmQTimestamp = new byte[] { 4, 2 }
+                });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             MessagesData read = Store.GetSentMessages("msg2201").Single();
             Assert.Equal(1, read.ExistsAtServer);
             Assert.Equal("6", read.MessageStatus);
             Assert.Equal(new DateTime(2026, 2, 3, 14, 5, 6), read.AcceptanceTime);
-            Assert.Equal(new DateTime(2026, 2, 3, 9, 0, 0), read.DeliveryTime);
+            Assert.Null(read.DeliveryTime);
             Assert.Equal("SHA-256", read.HashAlgorithm);
             Assert.Equal(new byte[] { 4, 2 }, read.QTimestamp);
         }
