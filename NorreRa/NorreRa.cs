@@ -294,7 +294,7 @@ namespace NorreRa
             sqlCommand.Parameters.Add("@FirmName", System.Data.SqlDbType.NVarChar, 255).Value = dataBox.FirmName ?? (object)DBNull.Value;
             sqlCommand.Parameters.Add("@FirstName", System.Data.SqlDbType.NVarChar, 50).Value = dataBox.FirstName ?? (object)DBNull.Value;
             sqlCommand.Parameters.Add("@IC", System.Data.SqlDbType.NVarChar, 20).Value = dataBox.IC ?? (object)DBNull.Value;
-            sqlCommand.Parameters.Add("@ID_DataBoxType", System.Data.SqlDbType.SmallInt).Value = (object)dataBox.ID_DataBoxType ?? DBNull.Value;
+            sqlCommand.Parameters.Add("@ID_DataBoxType", System.Data.SqlDbType.SmallInt).Value = dataBox.ID_DataBoxType;
             sqlCommand.Parameters.Add("@Identifier", System.Data.SqlDbType.NVarChar, 100).Value = dataBox.Identifier ?? (object)DBNull.Value;
             sqlCommand.Parameters.Add("@LastName", System.Data.SqlDbType.NVarChar, 50).Value = dataBox.LastName ?? (object)DBNull.Value;
             sqlCommand.Parameters.Add("@LastNameBirth", System.Data.SqlDbType.NVarChar, 50).Value = dataBox.LastNameBirth ?? (object)DBNull.Value;
@@ -362,7 +362,7 @@ namespace NorreRa
             dataBox.TelNumber = ConvertToString(reader, "TelNumber");
             dataBox.Password = ConvertToString(reader, "Password");
             dataBox.UserName = ConvertToString(reader, "UserName");
-            codeListDataBox = GetDataBoxType((int)dataBox.ID_DataBoxType);
+            codeListDataBox = GetDataBoxType(dataBox.ID_DataBoxType);
             dataBox.DataBoxTypeName = codeListDataBox.Name;
             dataBox.DataBoxTypeShortName = codeListDataBox.ShortName;
             dataBox.DateLastUpdate = ConvertToDateTime(reader, "DateLastUpdate");
@@ -480,7 +480,7 @@ namespace NorreRa
                 // Get list of Data Box users
                 const string CmdText = "SELECT * FROM DataBoxView WITH(NOLOCK) WHERE ID_DataBox = @ID_DataBox";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
-                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 100).Value = (object)ID_DataBox;
+                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 100).Value = ID_DataBox;
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (reader.Read())
                     return true;
@@ -510,7 +510,7 @@ namespace NorreRa
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (reader.Read())
                 {
-                    return new CodelistDataBoxData((int)reader.GetInt16(0), reader.GetString(1), reader.GetString(2), reader.GetString(3));
+                    return new CodelistDataBoxData(reader.GetInt16(0), reader.GetString(1), reader.GetString(2), reader.GetString(3));
                 }
                 return null;
             }
@@ -532,13 +532,13 @@ namespace NorreRa
                 OpenConnection();
 
                 // Get Data Box type
-                string CmdText = "SELECT ordinal, ShortName, name, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE ShortName = @ShortName" + " ORDER BY Ordinal";
+                string CmdText = "SELECT ordinal, ShortName, name, text FROM CodelistDataBoxType WITH(NOLOCK) WHERE ShortName = @ShortName ORDER BY Ordinal";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
                 cmd.Parameters.Add("@ShortName", System.Data.SqlDbType.NVarChar).Value = (object)ShortName ?? DBNull.Value;
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (reader.Read())
                 {
-                    return new CodelistDataBoxData((int)reader.GetInt16(0), reader.GetString(1), reader.GetString(2), reader.GetString(3));
+                    return new CodelistDataBoxData(reader.GetInt16(0), reader.GetString(1), reader.GetString(2), reader.GetString(3));
                 }
                 return null;
             }
@@ -643,7 +643,7 @@ namespace NorreRa
                 // Get list of Data Box messages
                 const string CmdText = "SELECT TOP 10 * FROM MessageView WITH(NOLOCK) WHERE ID_DataBox = @ID_DataBox AND RecentNumber > 0 ORDER BY RecentNumber DESC";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
-                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)ID_DataBox;
+                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = ID_DataBox;
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
 
                 return ConvertToClassList(reader);
@@ -788,7 +788,7 @@ namespace NorreRa
                 OpenConnection();
 
                 // Get list of message attachments
-                string CmdText = "SELECT * FROM AttachmentView WITH(NOLOCK) WHERE ID_Message = " + ID_Message + "";
+                string CmdText = "SELECT * FROM AttachmentView WITH(NOLOCK) WHERE ID_Message = " + ID_Message;
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
 
@@ -831,7 +831,7 @@ namespace NorreRa
                 // Get list of contact groups
                 string CmdText = "SELECT ID, GroupName FROM ContactGroup WITH(NOLOCK) WHERE ID_DataBox = @ID_DataBox ORDER BY GroupName";
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
-                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)ID_DataBox;
+                cmd.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = ID_DataBox;
                 SqlCeResultSet reader = cmd.ExecuteResultSet(ResultSetOptions.Scrollable);
 
                 List<ListPair> ret = new List<ListPair>();
@@ -1088,7 +1088,7 @@ namespace NorreRa
                 cmd.Parameters.Add("@AcceptanceTime", System.Data.SqlDbType.DateTime).Value = (object)dbMessage.AcceptanceTime ?? DBNull.Value;
                 cmd.Parameters.Add("@AllowSubstDelivery", System.Data.SqlDbType.Bit).Value = (object)dbMessage.AllowSubstDelivery ?? DBNull.Value;
                 cmd.Parameters.Add("@AmbigousRecipient", System.Data.SqlDbType.Bit).Value = (object)dbMessage.AmbigousRecipient ?? DBNull.Value;
-                cmd.Parameters.Add("@AmbigousRecipientSpecified", System.Data.SqlDbType.Bit).Value = (object)dbMessage.AmbigousRecipientSpecified;
+                cmd.Parameters.Add("@AmbigousRecipientSpecified", System.Data.SqlDbType.Bit).Value = dbMessage.AmbigousRecipientSpecified;
                 cmd.Parameters.Add("@Annotation", System.Data.SqlDbType.NVarChar, 500).Value = (object)dbMessage.Annotation ?? DBNull.Value;
                 cmd.Parameters.Add("@AttachmentSize", System.Data.SqlDbType.NVarChar, 25).Value = (object)dbMessage.AttachmentSize ?? DBNull.Value;
                 cmd.Parameters.Add("@DeliveryTime", System.Data.SqlDbType.DateTime).Value = (object)dbMessage.DeliveryTime ?? DBNull.Value;
@@ -1105,7 +1105,7 @@ namespace NorreRa
                 cmd.Parameters.Add("@LegalTitleSect", System.Data.SqlDbType.NVarChar, 8).Value = (object)dbMessage.LegalTitleSect ?? DBNull.Value;
                 cmd.Parameters.Add("@LegalTitleYear", System.Data.SqlDbType.NVarChar, 4).Value = (object)dbMessage.LegalTitleYear ?? DBNull.Value;
                 cmd.Parameters.Add("@MessageStatus", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.MessageStatus ?? DBNull.Value;
-                cmd.Parameters.Add("@Ordinal", System.Data.SqlDbType.Int).Value = (object)dbMessage.Ordinal ?? DBNull.Value;
+                cmd.Parameters.Add("@Ordinal", System.Data.SqlDbType.Int).Value = dbMessage.Ordinal;
                 cmd.Parameters.Add("@PersonalDelivery", System.Data.SqlDbType.Bit).Value = (object)dbMessage.PersonalDelivery ?? DBNull.Value;
                 cmd.Parameters.Add("@QTimestamp", System.Data.SqlDbType.Image).Value = (object)dbMessage.QTimestamp ?? DBNull.Value;
                 cmd.Parameters.Add("@Recipient", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.Recipient ?? DBNull.Value;
@@ -1120,7 +1120,7 @@ namespace NorreRa
                 cmd.Parameters.Add("@SenderOrgUnit", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.SenderOrgUnit ?? DBNull.Value;
                 cmd.Parameters.Add("@SenderOrgUnitNum", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.SenderOrgUnitNum ?? DBNull.Value;
                 cmd.Parameters.Add("@SenderRefNumber", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.SenderRefNumber ?? DBNull.Value;
-                cmd.Parameters.Add("@SenderType", System.Data.SqlDbType.SmallInt).Value = (object)dbMessage.SenderType ?? DBNull.Value;
+                cmd.Parameters.Add("@SenderType", System.Data.SqlDbType.SmallInt).Value = dbMessage.SenderType;
                 cmd.Parameters.Add("@ToHands", System.Data.SqlDbType.NVarChar, 100).Value = (object)dbMessage.ToHands ?? DBNull.Value;
 
                 // Set all nullable parameters as nullable
@@ -1169,7 +1169,7 @@ namespace NorreRa
 
                 const string CmdMaxText = "SELECT MAX(RecentNumber) AS MaxRecentNumber FROM MessageView WITH(NOLOCK) WHERE ID_DataBox = @ID_DataBox";
                 SqlCeCommand cmdMax = new SqlCeCommand(CmdMaxText, Connection);
-                cmdMax.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = (object)message.ID_DataBox;
+                cmdMax.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = message.ID_DataBox;
                 SqlCeResultSet readerMax = cmdMax.ExecuteResultSet(ResultSetOptions.Scrollable);
                 if (readerMax.Read())
                 {
@@ -1308,7 +1308,7 @@ namespace NorreRa
                 OpenConnection();
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
 
-                cmd.Parameters.Add("@ID", System.Data.SqlDbType.BigInt).Value = (object)ID;
+                cmd.Parameters.Add("@ID", System.Data.SqlDbType.BigInt).Value = ID;
                 cmd.Parameters.Add("@ID_Group", System.Data.SqlDbType.BigInt).Value = (object)ID_Group ?? DBNull.Value;
                 cmd.Parameters.Add("@Name", System.Data.SqlDbType.NVarChar, 255).Value = (object)Name ?? DBNull.Value;
                 cmd.Parameters.Add("@Address", System.Data.SqlDbType.NVarChar, 255).Value = (object)Address ?? DBNull.Value;
@@ -1375,7 +1375,7 @@ namespace NorreRa
 
                 OpenConnection();
                 SqlCeCommand cmd = new SqlCeCommand(CmdText, Connection);
-                cmd.Parameters.Add("@ID", System.Data.SqlDbType.BigInt).Value = (object)ID ?? DBNull.Value;
+                cmd.Parameters.Add("@ID", System.Data.SqlDbType.BigInt).Value = ID;
                 cmd.Parameters.Add("@GroupName", System.Data.SqlDbType.NVarChar, 100).Value = (object)NewGroupName ?? DBNull.Value;
                 cmd.ExecuteNonQuery();
             }
@@ -1509,7 +1509,7 @@ namespace NorreRa
                 sqlCommand.Parameters.Add("@FirstName", System.Data.SqlDbType.NVarChar, 50).Value = contact.FirstName ?? (object)DBNull.Value;
                 sqlCommand.Parameters.Add("@IC", System.Data.SqlDbType.NVarChar, 20).Value = contact.IC ?? (object)DBNull.Value;
                 sqlCommand.Parameters.Add("@ID_DataBox", System.Data.SqlDbType.NVarChar, 20).Value = contact.ID_DataBox ?? (object)DBNull.Value;
-                sqlCommand.Parameters.Add("@ID_DataBoxType", System.Data.SqlDbType.SmallInt).Value = (object)contact.ID_DataBoxType ?? DBNull.Value;
+                sqlCommand.Parameters.Add("@ID_DataBoxType", System.Data.SqlDbType.SmallInt).Value = contact.ID_DataBoxType;
                 sqlCommand.Parameters.Add("@ID_Group", System.Data.SqlDbType.BigInt).Value = contact.ID_Group ?? (object)DBNull.Value;
                 sqlCommand.Parameters.Add("@Identifier", System.Data.SqlDbType.NVarChar, 100).Value = contact.Identifier ?? (object)DBNull.Value;
                 sqlCommand.Parameters.Add("@LastName", System.Data.SqlDbType.NVarChar, 50).Value = contact.LastName ?? (object)DBNull.Value;
@@ -1624,10 +1624,10 @@ namespace NorreRa
             try
             {
                 // Check if file is correctly loaded
-                if (((tFile)file).Item == null)
+                if (file.Item == null)
                     return;
 
-                byte[] fileContent = (byte[])((tFile)file).Item;
+                byte[] fileContent = (byte[])file.Item;
 
                 // Is this attachment empty - don't save it into database
                 if (string.IsNullOrEmpty(file.dmFileDescr.Trim()) && fileContent.LongLength == 0)
@@ -1664,9 +1664,9 @@ namespace NorreRa
                 cmd.Parameters.Add("@FileFormat", System.Data.SqlDbType.NVarChar, 100).Value = (object)file.dmFormat ?? DBNull.Value;
                 cmd.Parameters.Add("@FileMimeType", System.Data.SqlDbType.NVarChar, 10).Value = (object)file.dmMimeType ?? DBNull.Value;
                 cmd.Parameters.Add("@UpFileGuid", System.Data.SqlDbType.NVarChar, 100).Value = (object)file.dmUpFileGuid ?? DBNull.Value;
-                cmd.Parameters.Add("@ID_FileMetaType", System.Data.SqlDbType.NVarChar, 20).Value = (object)file.dmFileMetaType ?? DBNull.Value;
-                cmd.Parameters.Add("@FilePath", System.Data.SqlDbType.NVarChar, 255).Value = (object)localFileName;
-                cmd.Parameters.Add("@FileSize", System.Data.SqlDbType.BigInt, 255).Value = (object)((byte[])fileContent).LongLength;
+                cmd.Parameters.Add("@ID_FileMetaType", System.Data.SqlDbType.NVarChar, 20).Value = file.dmFileMetaType;
+                cmd.Parameters.Add("@FilePath", System.Data.SqlDbType.NVarChar, 255).Value = localFileName;
+                cmd.Parameters.Add("@FileSize", System.Data.SqlDbType.BigInt, 255).Value = fileContent.LongLength;
 
                 // Set all nullable parameters as nullable
                 foreach (SqlCeParameter sqlParameter in cmd.Parameters)
