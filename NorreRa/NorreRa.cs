@@ -156,7 +156,7 @@ namespace NorreRa
         /// <param name="record">SQLCE record</param>
         /// <param name="name">Record name</param>
         /// <returns>converted number</returns>
-        static int? ConvertToShort(SqlCeResultSet record, string name)
+        static int? ConvertToInt(SqlCeResultSet record, string name)
         {
             object val = record[name];
             if (val is DBNull)
@@ -188,7 +188,7 @@ namespace NorreRa
         /// <param name="record">SQLCE record</param>
         /// <param name="name">Record name</param>
         /// <returns>converted byte array</returns>
-        static byte[] ConvertToByte(SqlCeResultSet record, string name)
+        static byte[] ConvertToByteArray(SqlCeResultSet record, string name)
         {
             object val = record[name];
             if (val is DBNull)
@@ -226,9 +226,9 @@ namespace NorreRa
                 dbMessage.Annotation = ConvertToString(resultSet, "Annotation");
                 dbMessage.AttachmentSize = ConvertToString(resultSet, "AttachmentSize");
                 dbMessage.DeliveryTime = ConvertToDateTime(resultSet, "DeliveryTime");
-                dbMessage.ExistsAtServer = ConvertToShort(resultSet, "ExistsAtServer") ?? 0;
+                dbMessage.ExistsAtServer = ConvertToInt(resultSet, "ExistsAtServer") ?? 0;
                 dbMessage.HashAlgorithm = ConvertToString(resultSet, "HashAlgorithm");
-                dbMessage.HashValue = ConvertToByte(resultSet, "HashValue");
+                dbMessage.HashValue = ConvertToByteArray(resultSet, "HashValue");
                 dbMessage.ID = ConvertToLong(resultSet, "ID") ?? 0;
                 dbMessage.ID_DataBox = ConvertToString(resultSet, "ID_DataBox");
                 dbMessage.ID_Message = ConvertToString(resultSet, "ID_Message");
@@ -241,8 +241,8 @@ namespace NorreRa
                 dbMessage.LegalTitleSect = ConvertToString(resultSet, "LegalTitleSect");
                 dbMessage.LegalTitleYear = ConvertToString(resultSet, "LegalTitleYear");
                 dbMessage.MessageStatus = ConvertToString(resultSet, "MessageStatus");
-                dbMessage.Ordinal = ConvertToShort(resultSet, "Ordinal") ?? 0;
-                dbMessage.QTimestamp = ConvertToByte(resultSet, "QTimestamp");
+                dbMessage.Ordinal = ConvertToInt(resultSet, "Ordinal") ?? 0;
+                dbMessage.QTimestamp = ConvertToByteArray(resultSet, "QTimestamp");
                 dbMessage.PersonalDelivery = ConvertToBoolean(resultSet, "PersonalDelivery");
                 dbMessage.Recipient = ConvertToString(resultSet, "Recipient");
                 dbMessage.RecipientAddress = ConvertToString(resultSet, "RecipientAddress");
@@ -256,7 +256,7 @@ namespace NorreRa
                 dbMessage.SenderOrgUnit = ConvertToString(resultSet, "SenderOrgUnit");
                 dbMessage.SenderOrgUnitNum = ConvertToString(resultSet, "SenderOrgUnitNum");
                 dbMessage.SenderRefNumber = ConvertToString(resultSet, "SenderRefNumber");
-                dbMessage.SenderType = ConvertToShort(resultSet, "SenderType") ?? 0;
+                dbMessage.SenderType = ConvertToInt(resultSet, "SenderType") ?? 0;
                 dbMessage.ToHands = ConvertToString(resultSet, "ToHands");
 
                 retMessages.Add(dbMessage);
@@ -351,7 +351,7 @@ namespace NorreRa
             dataBox.FirstName = ConvertToString(reader, "FirstName");
             dataBox.IC = ConvertToString(reader, "IC");
             dataBox.ID_DataBox = ConvertToString(reader, "ID");
-            dataBox.ID_DataBoxType = ConvertToShort(reader, "ID_DataBoxType") ?? 0;
+            dataBox.ID_DataBoxType = ConvertToInt(reader, "ID_DataBoxType") ?? 0;
             dataBox.Identifier = ConvertToString(reader, "Identifier");
             dataBox.LastName = ConvertToString(reader, "LastName");
             dataBox.LastNameBirth = ConvertToString(reader, "LastNameBirth");
@@ -366,7 +366,7 @@ namespace NorreRa
             dataBox.DataBoxTypeName = codeListDataBox.Name;
             dataBox.DataBoxTypeShortName = codeListDataBox.ShortName;
             dataBox.DateLastUpdate = ConvertToDateTime(reader, "DateLastUpdate");
-            dataBox.UpdateFrequency = ConvertToShort(reader, "UpdateFrequency");
+            dataBox.UpdateFrequency = ConvertToInt(reader, "UpdateFrequency");
             dataBox.RememberPassword = ConvertToBoolean(reader, "RememberPassword") ?? false;
             dataBox.ID_LicenseEdition = ConvertToString(reader, "ID_LicenseEdition");
             dataBox.DataBoxNickName = ConvertToString(reader, "DataBoxNickName");
@@ -950,7 +950,7 @@ namespace NorreRa
                     recordInfo.ID = ConvertToLong(reader, "ID") ?? 0;
                     recordInfo.DataBoxID = ConvertToString(reader, "DataBoxID");
                     recordInfo.ID_DataBox = ConvertToString(reader, "ID_DataBox");
-                    recordInfo.ID_DataBoxType = ConvertToShort(reader, "ID_DataBoxType") ?? 0;
+                    recordInfo.ID_DataBoxType = ConvertToInt(reader, "ID_DataBoxType") ?? 0;
                     recordInfo.ID_Group = ConvertToLong(reader, "ID_Group") ?? 0;
                     recordInfo.Identifier = ConvertToString(reader, "Identifier");
                     recordInfo.LastName = ConvertToString(reader, "LastName");
