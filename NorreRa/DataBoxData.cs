@@ -90,7 +90,7 @@ namespace NorreRa
         public string LicenseLastName { get; set; }
         public string LicenseOrganization { get; set; }
 
-        public int ID_DataBoxType
+        public new int ID_DataBoxType
         {
             get
             {
